@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace RaldaDor.bsDDEditorDomain.Entities
+{
+    /// <summary>
+    /// Class containing ClassData and the properties contained in the IdcPropertySets
+    /// </summary>
+    public class ClassData
+    {
+        /// <summary>
+        /// Name of the class
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Uri code of the class
+        /// </summary>
+        public string Uri { get; set; }
+
+        /// <summary>
+        /// Collection of IdcPropertySets with this Class as parent
+        /// </summary>
+        public List<PropertySet> PropertySets { get; set; }
+    }
+}
