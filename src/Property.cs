@@ -46,10 +46,9 @@ namespace RaldaDor.bsDDEditorDomain.Entities
             {
                 try
                 {
-                    // The first character may be a quote or one of I, f or c. It is followed by
-                    // word characters, a letter and a closing quote. For example, "type 'IfcWall'"
-                    // matches "'IfcWall'".
-                    Regex pattern = new Regex("['Ifc]\\w+[a-zA-Z][\']");
+                    // A quote and "Ifc", followed by word characters, a letter and a closing
+                    // quote. For example, "type 'IfcWall'" matches "'IfcWall'".
+                    Regex pattern = new Regex("[']Ifc\\w+[a-zA-Z][\']");
                     Match match = pattern.Match(Description);
                     if (match.Success)
                     {
