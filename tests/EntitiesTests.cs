@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RaldaDor.bsDDEditorDomain.Entities;
 using Xunit;
 
 namespace RaldaDor.bsDDEditorDomain.Entities.Tests
