@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RaldaDor.bsDDEditorDomain.Entities;
 
 namespace RaldaDor.bsDDEditorDomain.Entities.Example
 {
