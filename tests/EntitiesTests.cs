@@ -33,6 +33,7 @@ namespace RaldaDor.bsDDEditorDomain.Entities.Tests
         [Theory]
         [InlineData("type 'IfcWall'", "IfcWall")]
         [InlineData("Default 'yes', of type 'IfcBoolean'", "IfcBoolean")]
+        [InlineData("The fabric's colour, of type 'IfcLabel'", "IfcLabel")]
         [InlineData(null, "")]
         [InlineData("", "")]
         [InlineData("a plain text", "")]
