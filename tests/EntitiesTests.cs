@@ -6,7 +6,7 @@ namespace RaldaDor.bsDDEditorDomain.Entities.Tests
     public class EntitiesTests
     {
         /// <summary>
-        /// Job 1: a class is described through the constructors, and the set keeps the caller's list.
+        /// A class is described through the constructors, and the set keeps the caller's list.
         /// </summary>
         [Fact]
         public void ClassDataShowsPropertiesAddedToTheListOfASet()
@@ -28,7 +28,7 @@ namespace RaldaDor.bsDDEditorDomain.Entities.Tests
         }
 
         /// <summary>
-        /// Job 2: the quoted Ifc entity that a description names, or an empty string.
+        /// The quoted Ifc entity that a description names, or an empty string.
         /// </summary>
         [Theory]
         [InlineData("type 'IfcWall'", "IfcWall")]
@@ -43,7 +43,7 @@ namespace RaldaDor.bsDDEditorDomain.Entities.Tests
         }
 
         /// <summary>
-        /// Job 2: DataTypeSpec is derived again on every read.
+        /// DataTypeSpec is derived again on every read.
         /// </summary>
         [Fact]
         public void DataTypeSpecFollowsAChangedDescription()
