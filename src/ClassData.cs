@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace RaldaDor.bsDDEditorDomain.Entities
 {
     /// <summary>
-    /// Class containing ClassData and the properties contained in the IdcPropertySets
+    /// Class containing ClassData and the properties contained in the IfcPropertySets
     /// </summary>
     public class ClassData
     {
@@ -18,7 +18,7 @@ namespace RaldaDor.bsDDEditorDomain.Entities
         public string Uri { get; set; }
 
         /// <summary>
-        /// Collection of IdcPropertySets with this Class as parent
+        /// Collection of IfcPropertySets with this Class as parent
         /// </summary>
         public List<PropertySet> PropertySets { get; set; }
     }
